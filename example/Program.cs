@@ -13,7 +13,7 @@ class Program {
 		System.Console.WriteLine("voxels " + chunk.voxels[2, 0, 2] + " " + chunk.voxels[2, 1, 2]);
 		foreach (Transform child in chunkObject.transform) {
 			Vector3 position = child.position;
-			System.Console.WriteLine(position.x + "," + position.y + "," + position.z + " layer " + child.gameObject.layer + " " + child.gameObject[0]);
+			System.Console.WriteLine(position.x + "," + position.y + "," + position.z + " layer " + child.gameObject.layer + " " + ((BoxCollider)child.gameObject[0]).isTrigger);
 		}
 	}
 }

@@ -44,7 +44,7 @@ namespace Uniblocks {
 			field.SetLayerRecursively(layer);
 			
 			
-			field.AddComponent<BoxCollider>();
+			field.AddComponent<BoxCollider>().isTrigger = true;
 			
 			field.transform.position = position;
 			

@@ -13,6 +13,7 @@ namespace UnityEngine {
 	}
 
 	public class BoxCollider {
+		public bool isTrigger;
 	}
 
 	public class Transform : List<Transform> {
